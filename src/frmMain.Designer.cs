@@ -484,7 +484,7 @@ namespace DesktopFileSplitter.SplitterProject
         private System.Windows.Forms.ToolStripMenuItem mnuItemMergeFile;
         private System.Windows.Forms.Panel pnlMain;
         private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.CheckBox chkZipUnzip;
+        public System.Windows.Forms.CheckBox chkZipUnzip;
         private System.Windows.Forms.CheckBox chkDeleteOgnlFiles;
         private System.Windows.Forms.CheckBox chkMerge;
         private System.Windows.Forms.NumericUpDown nudSegSize;

@@ -152,10 +152,9 @@ namespace DesktopFileSplitter.SplitterProject
                 .ForEach(
                 file =>
                                     {
-                                        // TryParse looks only at the last character of each path.
-                                        // Every file in the save folder whose name ends in a digit
-                                        // is deleted, and any other file there is kept.
-                                        if (int.TryParse(file[file.Length - 1].ToString(), out fileCount))
+                                        // Only the segments, the files whose extension is a number,
+                                        // are deleted, and any other file there is kept.
+                                        if (int.TryParse(Path.GetExtension(file).TrimStart('.'), out fileCount))
                                         {
                                             File.Delete(file);
                                         }
