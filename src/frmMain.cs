@@ -56,10 +56,10 @@ namespace DesktopFileSplitter.SplitterProject
                 }
                 else
                 {
-                    MergeFolderBrowser.ShowDialog();
                     // The trailing backslash marks this as a folder. In merge mode, txtFile holds
                     // a directory, not a file.
-                    txtFile.Text = string.Format("{0}\\", MergeFolderBrowser.SelectedPath);
+                    if (MergeFolderBrowser.ShowDialog() == DialogResult.OK)
+                        txtFile.Text = string.Format("{0}\\", MergeFolderBrowser.SelectedPath);
                 }
             }
             else
@@ -76,8 +76,8 @@ namespace DesktopFileSplitter.SplitterProject
 
         private void SetTheSaveFilePath()
         {
-            SavePathDialog.ShowDialog();
-            txtSavePath.Text = string.Format("{0}\\", SavePathDialog.SelectedPath);
+            if (SavePathDialog.ShowDialog() == DialogResult.OK)
+                txtSavePath.Text = string.Format("{0}\\", SavePathDialog.SelectedPath);
         }
 
         #endregion

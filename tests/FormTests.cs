@@ -53,6 +53,21 @@ namespace DesktopFileSplitter.Tests
         }
 
         [Fact]
+        public void CancellingAFolderDialogLeavesItsBoxAsItWas()
+        {
+            Find<CheckBox>("chkMerge").Checked = true;
+            var cancel = new System.Windows.Forms.Timer {Interval = 500, Enabled = true};
+            cancel.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(form => form != _form).ToList().ForEach(form => form.Close());
+
+            Find<Button>("btnFileChooser").PerformClick();
+            Find<Button>("btnSavePath").PerformClick();
+            cancel.Dispose();
+
+            Assert.Equal("", Find<TextBox>("txtFile").Text);
+            Assert.Equal("", Find<TextBox>("txtSavePath").Text);
+        }
+
+        [Fact]
         public void ExitClosesTheForm()
         {
             MenuItem("mnuItemExit").PerformClick();
