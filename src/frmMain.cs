@@ -302,7 +302,7 @@ namespace DesktopFileSplitter.SplitterProject
             string fileSource = txtFile.Text;
 
             if (!string.IsNullOrEmpty(fileSource))
-                txtFile.Text = fileSource.Remove(fileSource.LastIndexOf("\\") + 1);
+                txtFile.Text = chkMerge.Checked ? fileSource.Substring(0, fileSource.LastIndexOf("\\") + 1) : string.Empty;
         }
 
         private void ToggleControlsEnabledPropertyByChkMergedValue()

@@ -38,8 +38,10 @@ namespace DesktopFileSplitter.Tests
             string[] splitThenMerge = {"btnSplit", "mnuItemSplitFile", "nudSegSize", "grpUnitOfMeasure", "btnMerge", "mnuItemMergeFile"};
             Find<NumericUpDown>("nudSegSize").Value = 7;
             Find<TextBox>("txtSavePath").Text = "somewhere\\";
+            Find<TextBox>("txtFile").Text = _folder + "\\data.bin";
 
             Find<CheckBox>("chkMerge").Checked = true;
+            Assert.Equal(_folder + "\\", Find<TextBox>("txtFile").Text);
             Assert.Equal(new[] {false, false, false, false, true, true}, splitThenMerge.Select(Enabled));
             Assert.Equal(2, Find<NumericUpDown>("nudSegSize").Value);
             Assert.Equal("", Find<TextBox>("txtSavePath").Text);
@@ -48,6 +50,7 @@ namespace DesktopFileSplitter.Tests
 
             Find<CheckBox>("chkMerge").Checked = false;
             Assert.Equal(new[] {true, true, true, true, false, false}, splitThenMerge.Select(Enabled));
+            Assert.Equal("", Find<TextBox>("txtFile").Text);
             Assert.Equal("Choose a file to split:", Find<Label>("lblChooseFile").Text);
             Assert.Equal("Zip on Split", Find<CheckBox>("chkZipUnzip").Text);
         }
