@@ -152,9 +152,10 @@ namespace DesktopFileSplitter.SplitterProject
                 .ForEach(
                 file =>
                                     {
-                                        // Only the segments, the files whose extension is a number,
-                                        // are deleted, and any other file there is kept.
-                                        if (int.TryParse(Path.GetExtension(file).TrimStart('.'), out fileCount))
+                                        // Only this file's segments, named after it with a number for
+                                        // an extension, are deleted, and any other file there is kept.
+                                        if (Path.GetFileNameWithoutExtension(file) == Path.GetFileName(txtFile.Text) &&
+                                            int.TryParse(Path.GetExtension(file).TrimStart('.'), out fileCount))
                                         {
                                             File.Delete(file);
                                         }

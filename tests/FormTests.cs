@@ -111,10 +111,11 @@ namespace DesktopFileSplitter.Tests
         public void ZipOnSplitLeavesOnlyThePasswordedArchiveBesideTheFile()
         {
             string song = WriteFile(_folder, "song.mp3", 5000000);
+            WriteFile(_folder, "movie.mkv.1", 10); // another file's segment
 
             Split(song, true, "secret");
 
-            Assert.Equal(new[] {"song.mp3", "song.mp3.zip"}, Directory.GetFiles(_folder).Select(Path.GetFileName).OrderBy(f => f));
+            Assert.Equal(new[] {"movie.mkv.1", "song.mp3", "song.mp3.zip"}, Directory.GetFiles(_folder).Select(Path.GetFileName).OrderBy(f => f));
             using (ZipFile zip = ZipFile.Read(song + ".zip"))
             {
                 Assert.Equal(new[] {"song.mp3.1", "song.mp3.2", "song.mp3.3"}, zip.Entries.Select(entry => entry.FileName).OrderBy(f => f));
