@@ -221,8 +221,8 @@ namespace DesktopFileSplitter.SplitterProject
 
         private void UnzipFilesThatWereZippedDuringSplit(string sourcePath)
         {
-            // This lists the folder in txtFile, while sourcePath is where Unzip writes. The loop
-            // stops after the first Unzip that returns a non-empty status.
+            // This lists the folder in txtFile, while sourcePath is where Unzip writes. The first
+            // Unzip that fails deletes that archive's segments from the txtFile folder and stops the loop.
             string[] files = Directory.GetFiles(txtFile.Text);
 
             //This is a little hackish, but it works.
@@ -245,7 +245,8 @@ namespace DesktopFileSplitter.SplitterProject
                 if (!string.IsNullOrEmpty(successStatus))
                 {
                     var tryIt = (from f in Directory.GetFiles(txtFile.Text)
-                                 where Path.GetExtension(f) != Resources.TheWordZipInAllCapsPrecededByAPeriod.ToLower()
+                                 where Path.GetFileNameWithoutExtension(f) == Path.GetFileNameWithoutExtension(fileName) &&
+                                       int.TryParse(Path.GetExtension(f).TrimStart('.'), out _)
                                  select f).ToList();
 
                     for (int elem = 0; elem < tryIt.Count(); elem++)

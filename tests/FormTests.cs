@@ -159,10 +159,12 @@ namespace DesktopFileSplitter.Tests
         {
             string segments = SplitAndZipIntoAFolder("secret");
             WriteFile(segments, "song.mp3.1", 10); // a loose segment, which the failed unzip removes
+            string movie = WriteFile(segments, "movie.mkv.1", 10); // another file's segment
 
             Merge(segments, null, true, true, "wrong");
 
             Assert.False(File.Exists(Path.Combine(segments, "song.mp3")));
+            Assert.True(File.Exists(movie));
         }
 
         private string SplitAndZipIntoAFolder(string password)
