@@ -147,11 +147,17 @@ namespace DesktopFileSplitter.Tests
         {
             string segments = SplitAndZipIntoAFolder("secret");
             string saveFolder = intoASaveFolder ? Folder("save") : null;
+            using (var docx = new ZipFile())
+            {
+                docx.AddEntry("word.xml", "<doc/>");
+                docx.Save(Path.Combine(segments, "report.docx"));
+            }
 
             Merge(segments, saveFolder, true, true, "secret");
 
             Assert.Equal(File.ReadAllBytes(Path.Combine(_folder, "song.mp3")), File.ReadAllBytes(Path.Combine(saveFolder ?? segments, "song.mp3")));
             Assert.False(File.Exists(Path.Combine(segments, "song.mp3.zip")));
+            Assert.True(File.Exists(Path.Combine(segments, "report.docx")));
         }
 
         [Fact]

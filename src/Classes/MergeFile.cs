@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using DesktopFileSplitter.SplitterProject.Interfaces;
+using DesktopFileSplitter.SplitterProject.Properties;
 using Ionic.Zip;
 
 namespace DesktopFileSplitter.SplitterProject.Classes
@@ -49,7 +50,7 @@ namespace DesktopFileSplitter.SplitterProject.Classes
 
         public string Unzip(string file, string destination, bool deleteOriginal, string password)
         {
-            if (!ZipFile.IsZipFile(file))
+            if (Path.GetExtension(file) != Resources.TheWordZipInAllCapsPrecededByAPeriod.ToLower())
                 return string.Empty;
 
             try
