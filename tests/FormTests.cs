@@ -133,10 +133,12 @@ namespace DesktopFileSplitter.Tests
                 File.WriteAllBytes(Path.Combine(segments, "data.bin." + n), original.Skip((n - 1)*1100).Take(1100).ToArray());
             string notes = WriteFile(segments, "notes.txt", 100);
             byte[] notesBytes = File.ReadAllBytes(notes);
+            byte[] other = File.ReadAllBytes(WriteFile(segments, "other.bin.1", 50)); // another file's segment
 
             Merge(segments, Folder("save"), false, false, "");
 
             Assert.Equal(original, File.ReadAllBytes(Path.Combine(_folder, "save", "data.bin")));
+            Assert.Equal(other, File.ReadAllBytes(Path.Combine(_folder, "save", "other.bin")));
             Assert.Equal(notesBytes, File.ReadAllBytes(notes));
         }
 

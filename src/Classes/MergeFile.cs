@@ -27,7 +27,8 @@ namespace DesktopFileSplitter.SplitterProject.Classes
             _worker.RunWorkerAsync();
         }
 
-        // The segments are the files named <name>.<n>, n a whole number, taken in numeric order.
+        // The segments are the files named <name>.<n>, n a whole number. Each name's segments are
+        // joined into <name>, in numeric order.
         private void JoinTheSegments(object sender, DoWorkEventArgs e)
         {
             var segments = (from file in Directory.GetFiles(_segmentsFolder)
@@ -39,13 +40,13 @@ namespace DesktopFileSplitter.SplitterProject.Classes
             if (segments.Count == 0)
                 return;
 
-            using (FileStream merged = File.Create((_destination ?? _segmentsFolder) +
-                                                   Path.GetFileNameWithoutExtension(segments[0])))
-            {
-                foreach (string segment in segments)
-                    using (FileStream input = File.OpenRead(segment))
-                        input.CopyTo(merged);
-            }
+            foreach (var file in segments.GroupBy(Path.GetFileNameWithoutExtension))
+                using (FileStream merged = File.Create((_destination ?? _segmentsFolder) + file.Key))
+                {
+                    foreach (string segment in file)
+                        using (FileStream input = File.OpenRead(segment))
+                            input.CopyTo(merged);
+                }
         }
 
         public string Unzip(string file, string destination, bool deleteOriginal, string password)
