@@ -116,12 +116,11 @@ namespace DesktopFileSplitter.SplitterProject
 
         private void InitializeTheActionProgressBarInfo()
         {
-            var segsize = (int) nudSegSize.Value;
+            var segsize = (long) nudSegSize.Value*(long) SetTheFileChunksUnitOfMeasure();
             tspbActionProgress.Minimum = 0;
-            // Maximum counts whole megabytes whatever unit is selected, so a 5,300,000-byte file
-            // gives 5. Step is the raw segment size.
-            tspbActionProgress.Maximum = (int) ((new FileInfo(txtFile.Text).Length)/1000000);
-            tspbActionProgress.Step = segsize;
+            // Maximum is the number of segments, and each segment steps the bar by one.
+            tspbActionProgress.Maximum = (int) ((new FileInfo(txtFile.Text).Length + segsize - 1)/segsize);
+            tspbActionProgress.Step = 1;
         }
 
         private string GetSplitFileSavePath()
