@@ -151,14 +151,19 @@ namespace DesktopFileSplitter.SplitterProject
                 .ForEach(
                 file =>
                                     {
-                                        // Only this file's segments, named after it with a number for
-                                        // an extension, are deleted, and any other file there is kept.
-                                        if (Path.GetFileNameWithoutExtension(file) == Path.GetFileName(txtFile.Text) &&
-                                            int.TryParse(Path.GetExtension(file).TrimStart('.'), out fileCount))
+                                        // Only this file's segments are deleted, and any other file there is kept.
+                                        if (IsASegmentOfTheFile(file, Path.GetFileName(txtFile.Text)))
                                         {
                                             File.Delete(file);
                                         }
                                     });
+        }
+
+        // A segment of a file is named after it, with a whole number for an extension.
+        private static bool IsASegmentOfTheFile(string path, string fileName)
+        {
+            return Path.GetFileNameWithoutExtension(path) == fileName &&
+                   int.TryParse(Path.GetExtension(path).TrimStart('.'), out _);
         }
 
         public void ZipTheSplitFile(int fileCount, string file)
@@ -244,8 +249,7 @@ namespace DesktopFileSplitter.SplitterProject
                 if (!string.IsNullOrEmpty(successStatus))
                 {
                     var tryIt = (from f in Directory.GetFiles(txtFile.Text)
-                                 where Path.GetFileNameWithoutExtension(f) == Path.GetFileNameWithoutExtension(fileName) &&
-                                       int.TryParse(Path.GetExtension(f).TrimStart('.'), out _)
+                                 where IsASegmentOfTheFile(f, Path.GetFileNameWithoutExtension(fileName))
                                  select f).ToList();
 
                     for (int elem = 0; elem < tryIt.Count(); elem++)
