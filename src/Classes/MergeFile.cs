@@ -31,14 +31,11 @@ namespace DesktopFileSplitter.SplitterProject.Classes
         // joined into <name>, in numeric order.
         private void JoinTheSegments(object sender, DoWorkEventArgs e)
         {
-            var segments = (from file in Directory.GetFiles(_segmentsFolder)
-                            let number = Path.GetExtension(file).TrimStart('.')
-                            where int.TryParse(number, out _)
-                            orderby int.Parse(number)
-                            select file).ToList();
-
-            if (segments.Count == 0)
-                return;
+            var segments = from file in Directory.GetFiles(_segmentsFolder)
+                           let number = Path.GetExtension(file).TrimStart('.')
+                           where int.TryParse(number, out _)
+                           orderby int.Parse(number)
+                           select file;
 
             foreach (var file in segments.GroupBy(Path.GetFileNameWithoutExtension))
                 using (FileStream merged = File.Create((_destination ?? _segmentsFolder) + file.Key))
