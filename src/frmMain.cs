@@ -90,7 +90,7 @@ namespace DesktopFileSplitter.SplitterProject
             {
                 if (!string.IsNullOrEmpty(txtFile.Text))
                 {
-                    SplitFileUnitOfMeasureForSize unitOfMeasure = SetTheFileChunksUnitOfMeasure();
+                    SplitFileUnitOfMeasureForSize unitOfMeasure = GetTheFileChunksUnitOfMeasure();
                     string savePath = GetSplitFileSavePath();
 
                     // The designer sets nudSegSize.Maximum to int.MaxValue, so this cast cannot
@@ -116,7 +116,7 @@ namespace DesktopFileSplitter.SplitterProject
 
         private void InitializeTheActionProgressBarInfo()
         {
-            var segsize = (long) nudSegSize.Value*(long) SetTheFileChunksUnitOfMeasure();
+            var segsize = (long) nudSegSize.Value*(long) GetTheFileChunksUnitOfMeasure();
             tspbActionProgress.Minimum = 0;
             // Maximum is the number of segments, and each segment steps the bar by one.
             tspbActionProgress.Maximum = (int) ((new FileInfo(txtFile.Text).Length + segsize - 1)/segsize);
@@ -130,7 +130,7 @@ namespace DesktopFileSplitter.SplitterProject
                    "\\";
         }
 
-        private SplitFileUnitOfMeasureForSize SetTheFileChunksUnitOfMeasure()
+        private SplitFileUnitOfMeasureForSize GetTheFileChunksUnitOfMeasure()
         {
             // MB is the default. The checks below override it for bytes or kilobytes.
             SplitFileUnitOfMeasureForSize unitOfMeasure = SplitFileUnitOfMeasureForSize.MB;
