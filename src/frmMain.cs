@@ -36,7 +36,7 @@ namespace DesktopFileSplitter.SplitterProject
         {
             lblTotalFileSize.Text = string.IsNullOrEmpty(txtFile.Text)
                                         ? string.Empty
-                                        : string.Format("{0} MB", (new FileInfo(txtFile.Text).Length)/1000000);
+                                        : string.Format("{0} MB", new FileInfo(txtFile.Text).Length/(long) SplitFileUnitOfMeasureForSize.MB);
         }
 
         #endregion
