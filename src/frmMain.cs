@@ -145,7 +145,7 @@ namespace DesktopFileSplitter.SplitterProject
             return unitOfMeasure;
         }
 
-        private void DeleteSegmentsAfterTheyHaveBeenZipped(int fileCount)
+        private void DeleteSegmentsAfterTheyHaveBeenZipped()
         {
             Directory.GetFiles(GetSplitFileSavePath()).ToList()
                 .ForEach(
@@ -171,7 +171,7 @@ namespace DesktopFileSplitter.SplitterProject
             _file.GetType().GetMethod("Zip")
                 .Invoke(_file, new object[] {Path.GetFullPath(file), fileCount, txtZipPass.Text.Trim()});
 
-            DeleteSegmentsAfterTheyHaveBeenZipped(fileCount = 1);
+            DeleteSegmentsAfterTheyHaveBeenZipped();
         }
 
         #endregion
