@@ -248,12 +248,12 @@ namespace DesktopFileSplitter.SplitterProject
 
                 if (!string.IsNullOrEmpty(successStatus))
                 {
-                    var tryIt = (from f in Directory.GetFiles(txtFile.Text)
-                                 where IsASegmentOfTheFile(f, Path.GetFileNameWithoutExtension(fileName))
-                                 select f).ToList();
+                    var segments = (from f in Directory.GetFiles(txtFile.Text)
+                                    where IsASegmentOfTheFile(f, Path.GetFileNameWithoutExtension(fileName))
+                                    select f).ToList();
 
-                    for (int elem = 0; elem < tryIt.Count(); elem++)
-                        File.Delete(tryIt[elem]);
+                    for (int elem = 0; elem < segments.Count(); elem++)
+                        File.Delete(segments[elem]);
 
                     break;
                 }
