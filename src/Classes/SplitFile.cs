@@ -20,7 +20,7 @@ namespace DesktopFileSplitter.SplitterProject.Classes
         public SplitFile(string file, int size, SplitFileUnitOfMeasureForSize unitOfMeasure, string savePath)
         {
             _file = file;
-            _segmentSize = (long) size*(long) unitOfMeasure;
+            _segmentSize = size*(long) unitOfMeasure;
             _savePath = savePath;
 
             _worker.DoWork += WriteTheSegments;
